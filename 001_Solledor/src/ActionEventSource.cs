@@ -48,13 +48,12 @@ namespace Solledor {
 
 			public void OnToggled(bool isChecked) {
 				// With no Toggled subscribers the null-conditional call is skipped and no argument
-				// object is created; the sender passed is the private handler, not the
-				// ActionEventSource.
-				parent.Toggled?.Invoke(this, new ActionToggledEventArgs(isChecked));
+				// object is created; the sender passed is the ActionEventSource.
+				parent.Toggled?.Invoke(parent, new ActionToggledEventArgs(isChecked));
 			}
 
 			public void OnTriggered() {
-				parent.Triggered?.Invoke(this, EventArgs.Empty);
+				parent.Triggered?.Invoke(parent, EventArgs.Empty);
 			}
 		}
 	}

@@ -40,7 +40,7 @@ namespace Solledor
 
             public void OnModelSelectionChanged()
             {
-                parent.ModelSelectionChanged?.Invoke(this, new EventArgs());
+                parent.ModelSelectionChanged?.Invoke(parent, new EventArgs());
             }
         }
     }
