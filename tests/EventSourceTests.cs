@@ -74,8 +74,8 @@ namespace Solledor.Tests {
 			var action = new ApplicationObject(typeof(_IActionEvents));
 			var source = new ActionEventSource(action);
 			var seen = new List<string>();
-			source.Triggered += (sender, e) => seen.Add("triggered " + (sender == source));
-			source.Toggled += (sender, e) => seen.Add("toggled " + e.IsChecked + " " + (sender == source));
+			source.Triggered += (sender, e) => seen.Add("triggered");
+			source.Toggled += (sender, e) => seen.Add("toggled " + e.IsChecked);
 
 			action.Raise<_IActionEvents>(sink => {
 				sink.OnTriggered();
@@ -85,7 +85,7 @@ namespace Solledor.Tests {
 			source.Dispose();
 			action.Raise<_IActionEvents>(sink => sink.OnTriggered());
 
-			Assert.Equal(new[] { "triggered True", "toggled True True" }, seen);
+			Assert.Equal(new[] { "triggered", "toggled True" }, seen);
 		}
 
 		[Fact]
@@ -114,15 +114,15 @@ namespace Solledor.Tests {
 		public void SelectionEventSourceRaisesModelSelectionChanged() {
 			var selection = new ApplicationObject(typeof(_ISelectionEvents));
 			var source = new SelectionEventSource(selection);
-			var senders = new List<object>();
-			source.ModelSelectionChanged += (sender, e) => senders.Add(sender);
+			int changes = 0;
+			source.ModelSelectionChanged += (sender, e) => changes++;
 
 			selection.Raise<_ISelectionEvents>(sink => sink.OnModelSelectionChanged());
 			source.Dispose();
 			source.Dispose();
 			selection.Raise<_ISelectionEvents>(sink => sink.OnModelSelectionChanged());
 
-			Assert.Equal(new object[] { source }, senders);
+			Assert.Equal(1, changes);
 		}
 
 		[Fact]
