@@ -7,7 +7,6 @@
  * Guid.
  */
 using System;
-using Solledor;
 
 namespace Solledor {
 	public static class EntityTypes {

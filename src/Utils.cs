@@ -2,7 +2,6 @@
  * Converts a Color to a packed int, with alpha in the top byte followed by red, green and blue,
  * and back.
  */
-using Solledor;
 
 namespace Solledor {
 	public static class Utils {
@@ -18,11 +17,10 @@ namespace Solledor {
 		}
 
 		public static Solledor.Color IntToColor(int value) {
-			int v = value;
-			byte b = (byte)((v >> 0) & 0xFF);
-			byte g = (byte)((v >> 8) & 0xFF);
-			byte r = (byte)((v >> 16) & 0xFF);
-			byte a = (byte)((v >> 24) & 0xFF);
+			byte b = (byte)((value >> 0) & 0xFF);
+			byte g = (byte)((value >> 8) & 0xFF);
+			byte r = (byte)((value >> 16) & 0xFF);
+			byte a = (byte)((value >> 24) & 0xFF);
 
 			return new Solledor.Color() { Red = r, Green = g, Blue = b, Alpha = a };
 		}

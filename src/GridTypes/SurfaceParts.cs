@@ -4,7 +4,6 @@
  * mean something only within their own enum: 3 is Top for Column, Bottom for Wall and Glass for
  * Door, and Cut is 4, 5, 7 or 8 depending on the kind.
  */
-using System.Runtime.CompilerServices;
 
 namespace Solledor.GridTypes
 {

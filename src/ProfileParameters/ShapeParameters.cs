@@ -6,8 +6,6 @@
  * therefore do not prove matching values; compare the Guids.
  */
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 namespace Solledor.ProfileParameters
 {
